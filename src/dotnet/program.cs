@@ -2050,4 +2050,89 @@ namespace GeneXus.Programs {
       private SdtWWPTransactionContext AV16TrnContext ;
    }
 
+   public class int_postventadetalle_bc__carlosreport : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+         };
+      }
+
+      public override string getDataStoreName( )
+      {
+         return "EvvorioReport" ;
+      }
+
+   }
+
+   public class int_postventadetalle_bc__azure : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+         };
+      }
+
+      public override string getDataStoreName( )
+      {
+         return "Azure" ;
+      }
+
+   }
+
+   public class int_postventadetalle_bc__acta : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+         };
+      }
+
+      public override string getDataStoreName( )
+      {
+         return "Acta" ;
+      }
+
+   }
+
+   public class int_postventadetalle_bc__gam : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+         };
+      }
+
+      public override string getDataStoreName( )
+      {
+         return "GAM" ;
+      }
+
+   }
+
+   public class int_postventadetalle_bc__default : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+          new ForEachCursor("SELECT \"INT_ALL_Linea\", \"INT_ALL_Codigo\", \"INT_ALL_Descripcion\", \"INT_ALL_Cantidad\", \"INT_ALL_Precio\", \"INT_ALL_Descuento\", \"INT_ALL_Total\", \"INT_ALL_TipoRepuesto\", \"INT_ALL_Servicio\", \"INT_ALL_Asesor\", \"INT_ALL_Mecanico\", \"tbCountry\", \"CCSGrupoID\", \"CCSCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\" FROM \"INT_POSTVENTATodos\" WHERE \"tbCountry\" = $1 AND \"CCSGrupoID\" = $2 AND \"CCSCodigo\" = $3 AND \"INT_Agente\" = $4 AND \"INT_TipoDocto\" = $5 AND \"INT_Numero\" = $6 AND \"INT_Rut\" = $7 AND \"INT_ALL_Linea\" = $8 FOR UPDATE NOWAIT") /* BC00172 */
+          ,new ForEachCursor("SELECT \"INT_ALL_Linea\", \"INT_ALL_Codigo\", \"INT_ALL_Descripcion\", \"INT_ALL_Cantidad\", \"INT_ALL_Precio\", \"INT_ALL_Descuento\", \"INT_ALL_Total\", \"INT_ALL_TipoRepuesto\", \"INT_ALL_Servicio\", \"INT_ALL_Asesor\", \"INT_ALL_Mecanico\", \"tbCountry\", \"CCSGrupoID\", \"CCSCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\" FROM \"INT_POSTVENTATodos\" WHERE \"tbCountry\" = $1 AND \"CCSGrupoID\" = $2 AND \"CCSCodigo\" = $3 AND \"INT_Agente\" = $4 AND \"INT_TipoDocto\" = $5 AND \"INT_Numero\" = $6 AND \"INT_Rut\" = $7 AND \"INT_ALL_Linea\" = $8") /* BC00173 */
+          ,new ForEachCursor("SELECT \"INT_CCSNombre\", \"INT_CCSEmpresa\", \"INT_Nombres\", \"INT_ClienteNORA\", \"INT_Apellidos\", \"INT_NombreEmpresa\" FROM \"INT_POSTVENTA\" WHERE \"tbCountry\" = $1 AND \"CCSGrupoID\" = $2 AND \"CCSCodigo\" = $3 AND \"INT_Agente\" = $4 AND \"INT_TipoDocto\" = $5 AND \"INT_Numero\" = $6 AND \"INT_Rut\" = $7") /* BC00174 */
+          ,new ForEachCursor("SELECT TM1.\"INT_ALL_Linea\", T2.\"INT_CCSNombre\", T2.\"INT_CCSEmpresa\", T2.\"INT_Nombres\", T2.\"INT_ClienteNORA\", T2.\"INT_Apellidos\", T2.\"INT_NombreEmpresa\", TM1.\"INT_ALL_Codigo\", TM1.\"INT_ALL_Descripcion\", TM1.\"INT_ALL_Cantidad\", TM1.\"INT_ALL_Precio\", TM1.\"INT_ALL_Descuento\", TM1.\"INT_ALL_Total\", TM1.\"INT_ALL_TipoRepuesto\", TM1.\"INT_ALL_Servicio\", TM1.\"INT_ALL_Asesor\", TM1.\"INT_ALL_Mecanico\", TM1.\"tbCountry\", TM1.\"CCSGrupoID\", TM1.\"CCSCodigo\", TM1.\"INT_Agente\", TM1.\"INT_TipoDocto\", TM1.\"INT_Numero\", TM1.\"INT_Rut\" FROM (\"INT_POSTVENTATodos\" TM1 INNER JOIN \"INT_POSTVENTA\" T2 ON T2.\"tbCountry\" = TM1.\"tbCountry\" AND T2.\"CCSGrupoID\" = TM1.\"CCSGrupoID\" AND T2.\"CCSCodigo\" = TM1.\"CCSCodigo\" AND T2.\"INT_Agente\" = TM1.\"INT_Agente\" AND T2.\"INT_TipoDocto\" = TM1.\"INT_TipoDocto\" AND T2.\"INT_Numero\" = TM1.\"INT_Numero\" AND T2.\"INT_Rut\" = TM1.\"INT_Rut\") WHERE TM1.\"tbCountry\" = $1 AND TM1.\"CCSGrupoID\" = $2 AND TM1.\"CCSCodigo\" = $3 AND TM1.\"INT_Agente\" = $4 AND TM1.\"INT_TipoDocto\" = $5 AND TM1.\"INT_Numero\" = $6 AND TM1.\"INT_Rut\" = $7 AND TM1.\"INT_ALL_Linea\" = $8 ORDER BY TM1.\"tbCountry\", TM1.\"CCSGrupoID\", TM1.\"CCSCodigo\", TM1.\"INT_Agente\", TM1.\"INT_TipoDocto\", TM1.\"INT_Numero\", TM1.\"INT_Rut\", TM1.\"INT_ALL_Linea\"") /* BC00175 */
+          ,new ForEachCursor("SELECT \"tbCountry\", \"CCSGrupoID\", \"CCSCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\", \"INT_ALL_Linea\" FROM \"INT_POSTVENTATodos\" WHERE \"tbCountry\" = $1 AND \"CCSGrupoID\" = $2 AND \"CCSCodigo\" = $3 AND \"INT_Agente\" = $4 AND \"INT_TipoDocto\" = $5 AND \"INT_Numero\" = $6 AND \"INT_Rut\" = $7 AND \"INT_ALL_Linea\" = $8") /* BC00176 */
+          ,new UpdateCursor("INSERT INTO \"INT_POSTVENTATodos\"(\"INT_ALL_Linea\", \"INT_ALL_Codigo\", \"INT_ALL_Descripcion\", \"INT_ALL_Cantidad\", \"INT_ALL_Precio\", \"INT_ALL_Descuento\", \"INT_ALL_Total\", \"INT_ALL_TipoRepuesto\", \"INT_ALL_Servicio\", \"INT_ALL_Asesor\", \"INT_ALL_Mecanico\", \"tbCountry\", \"CCSGrupoID\", \"CCSCodigo\", \"INT_Agente\", \"INT_TipoDocto\", \"INT_Numero\", \"INT_Rut\") VALUES($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18)") /* BC00177 */
+          ,new UpdateCursor("UPDATE \"INT_POSTVENTATodos\" SET \"INT_ALL_Codigo\"=$1, \"INT_ALL_Descripcion\"=$2, \"INT_ALL_Cantidad\"=$3, \"INT_ALL_Precio\"=$4, \"INT_ALL_Descuento\"=$5, \"INT_ALL_Total\"=$6, \"INT_ALL_TipoRepuesto\"=$7, \"INT_ALL_Servicio\"=$8, \"INT_ALL_Asesor\"=$9, \"INT_ALL_Mecanico\"=$10 WHERE \"tbCountry\" = $11 AND \"CCSGrupoID\" = $12 AND \"CCSCodigo\" = $13 AND \"INT_Agente\" = $14 AND \"INT_TipoDocto\" = $15 AND \"INT_Numero\" = $16 AND \"INT_Rut\" = $17 AND \"INT_ALL_Linea\" = $18") /* BC00178 */
+          ,new UpdateCursor("DELETE FROM \"INT_POSTVENTATodos\" WHERE \"tbCountry\" = $1 AND \"CCSGrupoID\" = $2 AND \"CCSCodigo\" = $3 AND \"INT_Agente\" = $4 AND \"INT_TipoDocto\" = $5 AND \"INT_Numero\" = $6 AND \"INT_Rut\" = $7 AND \"INT_ALL_Linea\" = $8") /* BC00179 */
+          ,new ForEachCursor("SELECT \"INT_CCSNombre\", \"INT_CCSEmpresa\", \"INT_Nombres\", \"INT_ClienteNORA\", \"INT_Apellidos\", \"INT_NombreEmpresa\" FROM \"INT_POSTVENTA\" WHERE \"tbCountry\" = $1 AND \"CCSGrupoID\" = $2 AND \"CCSCodigo\" = $3 AND \"INT_Agente\" = $4 AND \"INT_TipoDocto\" = $5 AND \"INT_Numero\" = $6 AND \"INT_Rut\" = $7") /* BC001710 */
+          ,new ForEachCursor("SELECT TM1.\"INT_ALL_Linea\", T2.\"INT_CCSNombre\", T2.\"INT_CCSEmpresa\", T2.\"INT_Nombres\", T2.\"INT_ClienteNORA\", T2.\"INT_Apellidos\", T2.\"INT_NombreEmpresa\", TM1.\"INT_ALL_Codigo\", TM1.\"INT_ALL_Descripcion\", TM1.\"INT_ALL_Cantidad\", TM1.\"INT_ALL_Precio\", TM1.\"INT_ALL_Descuento\", TM1.\"INT_ALL_Total\", TM1.\"INT_ALL_TipoRepuesto\", TM1.\"INT_ALL_Servicio\", TM1.\"INT_ALL_Asesor\", TM1.\"INT_ALL_Mecanico\", TM1.\"tbCountry\", TM1.\"CCSGrupoID\", TM1.\"CCSCodigo\", TM1.\"INT_Agente\", TM1.\"INT_TipoDocto\", TM1.\"INT_Numero\", TM1.\"INT_Rut\" FROM (\"INT_POSTVENTATodos\" TM1 INNER JOIN \"INT_POSTVENTA\" T2 ON T2.\"tbCountry\" = TM1.\"tbCountry\" AND T2.\"CCSGrupoID\" = TM1.\"CCSGrupoID\" AND T2.\"CCSCodigo\" = TM1.\"CCSCodigo\" AND T2.\"INT_Agente\" = TM1.\"INT_Agente\" AND T2.\"INT_TipoDocto\" = TM1.\"INT_TipoDocto\" AND T2.\"INT_Numero\" = TM1.\"INT_Numero\" AND T2.\"INT_Rut\" = TM1.\"INT_Rut\") WHERE TM1.\"tbCountry\" = $1 AND TM1.\"CCSGrupoID\" = $2 AND TM1.\"CCSCodigo\" = $3 AND TM1.\"INT_Agente\" = $4 AND TM1.\"INT_TipoDocto\" = $5 AND TM1.\"INT_Numero\" = $6 AND TM1.\"INT_Rut\" = $7 AND TM1.\"INT_ALL_Linea\" = $8 ORDER BY TM1.\"tbCountry\", TM1.\"CCSGrupoID\", TM1.\"CCSCodigo\", TM1.\"INT_Agente\", TM1.\"INT_TipoDocto\", TM1.\"INT_Numero\", TM1.\"INT_Rut\", TM1.\"INT_ALL_Linea\"") /* BC001711 */
+         };
+      }
+
+      public override string getDataStoreName( )
+      {
+         return "Default" ;
+      }
+
+   }
+
 }
