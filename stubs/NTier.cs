@@ -90,8 +90,8 @@ namespace GeneXus.Data.NTier {
             /* A bool before a value is its null flag. */
             if ( ( parms[i] is bool ) && ( i + 1 < parms.Length ) && ! ( parms[i + 1] is bool ) )
             {
+               command.Parameters.Add(new NpgsqlParameter { Value = (bool)parms[i] ? DBNull.Value : parms[i + 1] });
                i++;
-               command.Parameters.Add(new NpgsqlParameter { Value = (bool)parms[i - 1] ? DBNull.Value : parms[i] });
             }
             else
             {
