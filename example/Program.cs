@@ -47,6 +47,7 @@ static SdtINT_POSTVENTADETALLE NewLine( IGxContext context ,
                                        decimal cantidad ,
                                        decimal precio )
 {
+   /* tbCountry, the key's first part, is left to the BC, which gives a new line "CL". */
    SdtINT_POSTVENTADETALLE line = new SdtINT_POSTVENTADETALLE(context);
    line.gxTpr_Ccsgrupoid = "G1";
    line.gxTpr_Ccscodigo = 7;
